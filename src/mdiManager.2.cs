@@ -2383,17 +2383,14 @@ namespace MDI_SEGUROS
             }
             finally
             {
-                // The cursor is restored in finally, so it comes back even when opening a screen
-                // throws.
+                // The cursor and the tree are restored in finally, so they come back even when
+                // opening a screen throws or a branch returns early.
                 Cursor.Current = Cursors.Default;                
+                tree_opciones.Enabled = true;
             }
             // Cancel is set again after the try block. If an exception interrupted the block
             // before line 2192 ran, the node still never becomes the selected one.
             e.Cancel = true;
-
-            // The tree is re-enabled only when control reaches the end of the method. Any return
-            // inside the try block skips this line.
-            tree_opciones.Enabled = true;
         }
     }
 }

@@ -582,6 +582,7 @@ namespace MDI_SEGUROS
                                 default:
                                     if (group.Items.Exists(item[1]))
                                     {
+                                        group.Items[item[1]].Visible = true;
                                         group.Items[item[1]].Text = item[0];
                                         group.Items[item[1]].Tag = item[4];
                                     }

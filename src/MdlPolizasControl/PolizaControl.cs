@@ -31,8 +31,8 @@ namespace MdlPolizasControl
     /// </summary>
     public class PolizaControl
     {
-        public const int TipoAnexoLiqFlotante = 50;
-        public const int TipoAnexoRenovacion = 60;
+        private const int TipoAnexoLiqFlotante = 50;
+        private const int TipoAnexoRenovacion = 60;
 
         private readonly Form _mdiParent;
         private readonly string _opcionMenu;
@@ -49,11 +49,9 @@ namespace MdlPolizasControl
 
         public PolizaControl(Form mdiParent, string opcionMenu, ConnectionInformation cn, int idModulo) : this(mdiParent, opcionMenu, cn)
         {
-            IdModulo = idModulo;
         }
 
         public ConnectionInformation ConnectionInformation { get; }
-        public int IdModulo { get; }
         public int TipoDocumento { get; set; }
         public Form PolizaVista { get; private set; }
 

@@ -245,9 +245,28 @@ namespace Infragistics.Win.UltraWinToolbars
                 };
                 foreach (var tool in toolbar.Tools) strip.Items.Add(CreateItem(tool, false, 0));
                 toolbar.Strip = strip;
+                strip.ContextMenuStrip = area.ContextMenuStrip = ToolbarsMenu();
                 area.Controls.Add(strip);
             }
             SizeDockAreas();
+        }
+
+        /// <summary>The dock areas' context menu: shows or hides each toolbar, as the user chooses.</summary>
+        private ContextMenuStrip ToolbarsMenu()
+        {
+            var menu = new ContextMenuStrip();
+            menu.Opening += (s, e) =>
+            {
+                menu.Items.Clear();
+                foreach (var toolbar in Toolbars)
+                {
+                    var option = new ToolStripMenuItem(toolbar.Text ?? toolbar.Key) { Checked = toolbar.Visible };
+                    option.Click += (o, a) => toolbar.Visible = !toolbar.Visible;
+                    menu.Items.Add(option);
+                }
+                e.Cancel = false;
+            };
+            return menu;
         }
 
         internal void SizeDockAreas()

@@ -3,7 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
 
 namespace MDI_SEGUROS.Tests
 {
@@ -19,7 +22,7 @@ namespace MDI_SEGUROS.Tests
         public static T Campo<T>(object objeto, string nombre) =>
             (T)objeto.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(objeto);
 
-        public static T Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
+        public static T Abierta<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => !f.IsDisposed);
 
         /// <summary>
         /// Runs the action; each message box it opens is closed and its text returned, and every
@@ -71,6 +74,30 @@ namespace MDI_SEGUROS.Tests
             grid.ActiveRow = grid.Rows[fila];
             Control<Button>(empresas, "bton_aceptar").PerformClick();
         }
+
+        public static void Modulo(mdiManager mdi, string clave)
+        {
+            var barra = Campo<UltraExplorerBar>(mdi, "expl_modulos");
+            barra.PerformItemClick(barra.Groups.SelectMany(g => g.Items).Single(i => i.Key == clave));
+        }
+
+        /// <summary>Chooses the option with that caption in the main window's option tree.</summary>
+        public static List<string> Opcion(mdiManager mdi, string texto) =>
+            Responder(() => Nodos(Campo<UltraTree>(mdi, "tree_opciones").Nodes).Single(n => n.Text == texto).Selected = true);
+
+        public static IEnumerable<UltraTreeNode> Nodos(IEnumerable<UltraTreeNode> nodos) =>
+            nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));
+
+        /// <summary>Clicks a tool of one of the main window's toolbars, as shown in its top dock area.</summary>
+        public static void Herramienta(mdiManager mdi, string barra, string clave)
+        {
+            Campo<UltraToolbarsManager>(mdi, "ultraToolbarsManager1").Toolbars[barra].Visible = true;
+            var tira = (ToolStrip)Campo<UltraToolbarsDockArea>(mdi, "_Mdi_Manager_Toolbars_Dock_Area_Top").Controls[barra];
+            Elementos(tira.Items).First(i => i.Name == clave).PerformClick();
+        }
+
+        private static IEnumerable<ToolStripItem> Elementos(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Elementos(d.DropDownItems) : new ToolStripItem[0]));
 
         public static void CerrarTodo()
         {

@@ -81,6 +81,12 @@ namespace MDI_SEGUROS.Tests
             barra.PerformItemClick(barra.Groups.SelectMany(g => g.Items).Single(i => i.Key == clave));
         }
 
+        public static List<string> Configuracion(mdiManager mdi, string texto)
+        {
+            var barra = Campo<UltraExplorerBar>(mdi, "explorer_configuracion");
+            return Responder(() => barra.PerformItemClick(barra.Groups.SelectMany(g => g.Items).Single(i => i.Text == texto)));
+        }
+
         /// <summary>Chooses the option with that caption in the main window's option tree.</summary>
         public static List<string> Opcion(mdiManager mdi, string texto) =>
             Responder(() => Nodos(Campo<UltraTree>(mdi, "tree_opciones").Nodes).Single(n => n.Text == texto).Selected = true);

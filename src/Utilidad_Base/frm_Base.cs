@@ -72,7 +72,7 @@ namespace Utilidad_Base
             bton_guardar.Enabled = true;
         }
 
-        public virtual void bton_buscar_Click(object sender, EventArgs e)
+        public void bton_buscar_Click(object sender, EventArgs e)
         {
         }
 
@@ -137,7 +137,7 @@ namespace Utilidad_Base
             bton_Modificar.Click += bton_Modificar_Click;
             bton_buscar.Name = "bton_buscar";
             bton_buscar.Text = "Buscar";
-            bton_buscar.Click += (s, e) => bton_buscar_Click(s, e);
+            bton_buscar.Click += bton_buscar_Click;
             bton_eliminar.Name = "bton_eliminar";
             bton_eliminar.Text = "Eliminar";
             bton_eliminar.Click += bton_eliminar_Click;

@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using Utilidad_Vo;
 
 namespace MDI_SEGUROS
 {
@@ -23,30 +21,27 @@ namespace MDI_SEGUROS
 
         private void frmCambioEmpresa_Seleccionado(frmEmpresa emp)
         {
-            _mdi.SeguriUsuario = emp.SeguriUsuario;
-            _mdi.SeguriEmpresa = emp.SeguriEmpresa;
-            _mdi.SeguriNombrecomercial = emp.SeguriNombrecomercial;
-            _mdi.SeguriMetodo = emp.SeguriMetodo;
-            _mdi.SeguriDescripcion = emp.SeguriDescripcion;
-            _mdi.SeguriGrupo = emp.SeguriGrupo;
-            _mdi.SeguriEsLocalidad = emp.SeguriEsLocalidad;
-            _mdi.SeguriMetodoMatriz = emp.SeguriMetodoMatriz;
-            _mdi.Acceso = new Acceso
-            {
-                Empresa = emp.SeguriEmpresa,
-                Metodo = emp.SeguriMetodo,
-                Usuario = emp.SeguriUsuario,
-                Nombrecia = emp.SeguriNombrecomercial,
-                Nombresuc = emp.SeguriDescripcion,
-                EsLocalidad = emp.SeguriEsLocalidad,
-                SucursalMatriz = emp.SeguriEsLocalidad ? emp.SeguriMetodoMatriz : emp.SeguriMetodo
-            };
-            _mdi.ds_Accesos.Rows.SetCount(0);
-            _mdi.ds_Accesos.Rows.Add(new object[] { emp.SeguriNombrecomercial, emp.SeguriDescripcion, ConfigurationManager.AppSettings["BASE"], emp.SeguriUsuario, ConfigurationManager.AppSettings["SERVIDOR"], _mdi.PublishVersion });
-            _mdi.DsModulos = _sesionWeb.Traer_Filtrado("SEGURI_MODULOSXUSUARIO", new object[] { emp.SeguriUsuario, emp.SeguriEmpresa, emp.SeguriMetodo });
-            _mdi.CargaModulos();
+            Aplicar(_mdi, emp, _sesionWeb);
+            _mdi.CargarAcceso();
             _mdi.CargarEmpresas();
             Close();
+        }
+
+        /// <summary>
+        /// Hands the chosen company/branch row to the main window and loads that session's modules.
+        /// </summary>
+        internal static void Aplicar(mdiManager mdi, frmEmpresa emp, VELRIVO.Service sesionWeb)
+        {
+            mdi.SeguriUsuario = emp.SeguriUsuario;
+            mdi.SeguriEmpresa = emp.SeguriEmpresa;
+            mdi.SeguriNombrecomercial = emp.SeguriNombrecomercial;
+            mdi.SeguriMetodo = emp.SeguriMetodo;
+            mdi.SeguriDescripcion = emp.SeguriDescripcion;
+            mdi.SeguriGrupo = emp.SeguriGrupo;
+            mdi.SeguriEsLocalidad = emp.SeguriEsLocalidad;
+            mdi.SeguriMetodoMatriz = emp.SeguriMetodoMatriz;
+            mdi.DsModulos = sesionWeb.Traer_Filtrado("SEGURI_MODULOSXUSUARIO", new object[] { emp.SeguriUsuario, emp.SeguriEmpresa, emp.SeguriMetodo });
+            mdi.CargaModulos();
         }
     }
 }

@@ -63,18 +63,9 @@ namespace MDI_SEGUROS
             {
                 SesionWeb = _sesionWeb,
                 Contraseña = txtClave.Text,
-                SeguriUsuario = emp.SeguriUsuario,
-                SeguriEmpresa = emp.SeguriEmpresa,
-                SeguriNombrecomercial = emp.SeguriNombrecomercial,
-                SeguriMetodo = emp.SeguriMetodo,
-                SeguriDescripcion = emp.SeguriDescripcion,
-                SeguriGrupo = emp.SeguriGrupo,
-                SeguriEsLocalidad = emp.SeguriEsLocalidad,
-                SeguriMetodoMatriz = emp.SeguriMetodoMatriz,
-                SaltarVersion = saltarVersion,
-                DsModulos = _sesionWeb.Traer_Filtrado("SEGURI_MODULOSXUSUARIO", new object[] { emp.SeguriUsuario, emp.SeguriEmpresa, emp.SeguriMetodo })
+                SaltarVersion = saltarVersion
             };
-            mdi.CargaModulos();
+            frmCambioEmpresa.Aplicar(mdi, emp, _sesionWeb);
             emp.Close();
             Hide();
             mdi.Show();

@@ -167,27 +167,7 @@ namespace MDI_SEGUROS
                     this.Dispose();
                 }
 
-                _bdatos = System.Configuration.ConfigurationManager.AppSettings["BASE"];
-                _ipbdatos = System.Configuration.ConfigurationManager.AppSettings["SERVIDOR"];
-
-                // The access table is emptied before the single row is added, so it always holds
-                // exactly one row describing the current session.
-                ds_Accesos.Rows.SetCount(0);
-                ds_Accesos.Rows.Add(new object[] { SeguriNombrecomercial, SeguriDescripcion, _bdatos, SeguriUsuario, _ipbdatos, PublishVersion });
-
-                Acceso = new Acceso
-                {
-                    Empresa = SeguriEmpresa,
-                    Metodo = SeguriMetodo,
-                    Usuario = SeguriUsuario,
-                    Nombrecia = SeguriNombrecomercial,
-                    Nombresuc = SeguriDescripcion,
-                    EsLocalidad = SeguriEsLocalidad,
-                    SucursalMatriz = SeguriMetodoMatriz
-                };
-
-                // Outside a locality, the head branch is the session's own method value.
-                if (!Convert.ToBoolean(Acceso.EsLocalidad)) Acceso.SucursalMatriz = Acceso.Metodo;
+                CargarAcceso();
 
                 try
                 {
@@ -523,6 +503,34 @@ namespace MDI_SEGUROS
             var directorioVersion = System.Configuration.ConfigurationManager.AppSettings["ValidaVersion"];
             objver.VersionPublish = PublishVersion;
             resp = objver.Resultado(directorioVersion);
+        }
+
+        /// <summary>
+        /// Builds the session's Acceso and its single access-grid row from the Seguri* values.
+        /// </summary>
+        public void CargarAcceso()
+        {
+            _bdatos = System.Configuration.ConfigurationManager.AppSettings["BASE"];
+            _ipbdatos = System.Configuration.ConfigurationManager.AppSettings["SERVIDOR"];
+
+            // The access table is emptied before the single row is added, so it always holds
+            // exactly one row describing the current session.
+            ds_Accesos.Rows.SetCount(0);
+            ds_Accesos.Rows.Add(new object[] { SeguriNombrecomercial, SeguriDescripcion, _bdatos, SeguriUsuario, _ipbdatos, PublishVersion });
+
+            Acceso = new Acceso
+            {
+                Empresa = SeguriEmpresa,
+                Metodo = SeguriMetodo,
+                Usuario = SeguriUsuario,
+                Nombrecia = SeguriNombrecomercial,
+                Nombresuc = SeguriDescripcion,
+                EsLocalidad = SeguriEsLocalidad,
+                SucursalMatriz = SeguriMetodoMatriz
+            };
+
+            // Outside a locality, the head branch is the session's own method value.
+            if (!Convert.ToBoolean(Acceso.EsLocalidad)) Acceso.SucursalMatriz = Acceso.Metodo;
         }
 
         public void CargaModulos()

@@ -131,7 +131,7 @@ namespace Utilidad_Base
             bton_guardar.Name = "bton_guardar";
             bton_guardar.Text = "Guardar";
             bton_guardar.Enabled = false;
-            bton_guardar.Click += (s, e) => bton_guardar_Click(s, e);
+            bton_guardar.Click += bton_guardar_Click;
             bton_Modificar.Name = "bton_Modificar";
             bton_Modificar.Text = "Modificar";
             bton_Modificar.Click += bton_Modificar_Click;

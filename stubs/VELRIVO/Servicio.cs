@@ -1,8 +1,8 @@
 // Stand-in for the VELRIVO web service: its SOAP members, named and typed as the client proxy's.
 // A member without a method here is answered with the fault "Método no disponible: X".
 // The data is datos.xml beside the exe, read at start and kept in memory. Stored procedures are
-// methods marked [Procedimiento("NAME")] in any part of this partial class; Traer_Filtrado,
-// Transaccion and LeerTransaccion run them by name.
+// methods marked [Procedimiento("NAME")] in any part of this partial class; Traer_Filtrado
+// and Transaccion run them by name.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -51,8 +51,6 @@ namespace VELRIVO
         public DataSet Traer_Filtrado(string procedimiento, object[] parametros) => Ejecutar(procedimiento, parametros);
 
         public DataSet Transaccion(string procedimiento, object[] parametros) => Ejecutar(procedimiento, parametros);
-
-        public DataSet LeerTransaccion(string procedimiento, object[] parametros) => Ejecutar(procedimiento, parametros);
 
         public DataSet ValidarUsuario_Password(string usuario, string clave)
         {

@@ -80,6 +80,8 @@ namespace MDI_SEGUROS
         {
             using (var frmOpciones = new FRM_ClaveOpciones())
                 frmOpciones.ShowDialog(this);
+            // FRM_ClaveOpciones disposes itself inside its own modal loop, which under Mono leaves this window disabled.
+            Enabled = true;
         }
 
         #region Designer generated code

@@ -57,9 +57,9 @@ namespace MDI_SEGUROS.Tests
         }
 
         /// <summary>Logs in and picks the given row of the company picker; returns the main window.</summary>
-        public static mdiManager Ingresar(string usuario, string clave, int fila, List<string> mensajes = null)
+        public static mdiManager Ingresar(string usuario, string clave, int fila, List<string> mensajes = null, frmMenuBase login = null)
         {
-            var login = new frmMenuBase();
+            login = login ?? new frmMenuBase();
             login.Show();
             Control<TextBox>(login, "txtUsuario").Text = usuario;
             Control<TextBox>(login, "txtClave").Text = clave;

@@ -78,6 +78,24 @@ namespace MDI_SEGUROS.Tests
         }
 
         [Fact]
+        public void ElIngresoQuedaUsableAlCerrarElEditorDeOpciones()
+        {
+            var login = new frmMenuBase();
+            login.Show();
+            var abiertas = new List<Form>();
+            Responder(Control<Button>(login, "btnOpciones").PerformClick, f =>
+            {
+                abiertas.Add(f);
+                if (!(f is FRM_ClaveOpciones)) { f.Close(); return; }
+                Control<TextBox>(f, "txtClave").Text = DateTime.Now.ToString("HHdd");
+                f.BeginInvoke((Action)Control<Button>(f, "btnIngresar").PerformClick);
+            });
+
+            Assert.IsType<CambiarOpciones>(abiertas.Last());
+            Assert.NotNull(Ingresar("admin", "admin123", 0, login: login));
+        }
+
+        [Fact]
         public void CambiarOpcionesGuardaLaOpcionEditada()
         {
             var archivo = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;

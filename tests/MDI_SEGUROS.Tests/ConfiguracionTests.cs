@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using EntityLayer;
 using Infragistics.Win.UltraWinExplorerBar;
@@ -56,6 +57,18 @@ namespace MDI_SEGUROS.Tests
             var visibles = Campo<UltraExplorerBar>(mdi, "expl_modulos").Groups.SelectMany(g => g.Items).Where(i => i.Visible).Select(i => i.Key);
             Assert.Equal(new[] { "CAJA/BANCOS", "SEGURIDAD" }, visibles.OrderBy(k => k));
             Assert.Empty(mdi.MdiChildren);
+        }
+
+        [Fact]
+        public void ElModuloDeSoporteAbreElProgramaConfigurado()
+        {
+            var marca = ConfigurationManager.AppSettings["LinkSoporte"] + ".marca";
+            File.Delete(marca);
+            var mdi = Ingresar("admin", "admin123", 0);
+
+            Assert.Empty(Configuracion(mdi, "Módulo de Soporte"));
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(marca), 5000));
+            File.Delete(marca);
         }
 
         [Fact]

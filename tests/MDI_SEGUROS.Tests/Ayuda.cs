@@ -88,8 +88,8 @@ namespace MDI_SEGUROS.Tests
         }
 
         /// <summary>Chooses the option with that caption in the main window's option tree.</summary>
-        public static List<string> Opcion(mdiManager mdi, string texto) =>
-            Responder(() => Nodos(Campo<UltraTree>(mdi, "tree_opciones").Nodes).Single(n => n.Text == texto).Selected = true);
+        public static List<string> Opcion(mdiManager mdi, string texto, Action<Form> atender = null) =>
+            Responder(() => Nodos(Campo<UltraTree>(mdi, "tree_opciones").Nodes).Single(n => n.Text == texto).Selected = true, atender);
 
         public static IEnumerable<UltraTreeNode> Nodos(IEnumerable<UltraTreeNode> nodos) =>
             nodos.SelectMany(n => new[] { n }.Concat(Nodos(n.Nodes)));

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -26,6 +27,15 @@ namespace MDI_SEGUROS.Tests
             Control<TextBox>(poliza, "txt_prima").Text = prima;
             return poliza;
         }
+
+        /// <summary>Chooses the option and answers its request for a policy number or text.</summary>
+        private List<string> OpcionConDato(string texto, string dato) => Opcion(_mdi, texto, pedir =>
+        {
+            Control<TextBox>(pedir, "txt_dato").Text = dato;
+            Control<Button>(pedir, "bton_aceptar").PerformClick();
+        });
+
+        private DataRow[] Listado() => Assert.IsType<FrmListaPolizas>(_mdi.ActiveMdiChild).Datos.Rows.Cast<DataRow>().ToArray();
 
         private static DataRow Fila(FrmPoliza poliza) => poliza.Datos.Tables["POLIZA"].Rows[0];
 
@@ -67,11 +77,7 @@ namespace MDI_SEGUROS.Tests
             var ultimo = _mdi.SesionWeb.Traer_Filtrado("EMI_POLIZAS_CONSULTA", new object[] { "001", 1 }).Tables[0]
                 .Rows.Cast<DataRow>().Max(r => int.Parse((string)r["anexo"]));
             Modulo(_mdi, "EMISION");
-            Responder(() => Opcion(_mdi, "Anexo de inclusion"), pedir =>
-            {
-                Control<TextBox>(pedir, "txt_dato").Text = "1";
-                Control<Button>(pedir, "bton_aceptar").PerformClick();
-            });
+            OpcionConDato("Anexo de inclusion", "1");
             var anexo = Assert.IsType<FrmPoliza>(_mdi.ActiveMdiChild);
             Assert.Equal("COMERCIAL ANDINA S.A.", Fila(anexo)["cliente"]);
             Assert.Equal(10, Fila(anexo)["tipo_documento"]);
@@ -79,6 +85,53 @@ namespace MDI_SEGUROS.Tests
             Responder(Control<Button>(anexo, "bton_temporal").PerformClick);
             Assert.Equal(1, Fila(anexo)["poliza"]);
             Assert.Equal((ultimo + 1).ToString(), Fila(anexo)["anexo"]);
+        }
+
+        [Fact]
+        public void LaRenovacionLaLiquidacionFlotanteYLaCopiaSiguenSusReglas()
+        {
+            Modulo(_mdi, "EMISION");
+            OpcionConDato("Renovacion anterior", "1");
+            var renovacion = Fila(Assert.IsType<FrmPoliza>(_mdi.ActiveMdiChild));
+            Assert.Equal(new object[] { 175000m, new DateTime(2027, 3, 1), new DateTime(2028, 1, 1), 60 },
+                new[] { renovacion["suma_asegurada"], renovacion["vigencia_desde"], renovacion["vigencia_hasta"], renovacion["tipo_documento"] });
+
+            OpcionConDato("Anexo liquidacion flotante", "2");
+            var liquidacion = Assert.IsType<FrmPoliza>(_mdi.ActiveMdiChild);
+            Assert.True(liquidacion.LiqFlotante);
+            Assert.Equal(50, Fila(liquidacion)["tipo_documento"]);
+
+            OpcionConDato("Copiar poliza", "2");
+            var copia = Assert.IsType<FrmPoliza>(_mdi.ActiveMdiChild);
+            Responder(Control<Button>(copia, "bton_temporal").PerformClick);
+            Assert.True((int)Fila(copia)["poliza"] > 2);
+            Assert.Equal(new object[] { "0", "TRANSPORTES DEL PACIFICO" }, new[] { Fila(copia)["anexo"], Fila(copia)["cliente"] });
+        }
+
+        [Fact]
+        public void LasConsultasListanLoPedidoYRechazanUnNumeroInvalido()
+        {
+            Modulo(_mdi, "EMISION");
+            OpcionConDato("Polizas y anexos", "1");
+            Assert.Equal(new[] { "1/0", "1/1" }, Listado().Select(r => $"{r["poliza"]}/{r["anexo"]}"));
+
+            OpcionConDato("Polizas por item", "PACIFICO");
+            Assert.Equal(new[] { "TRANSPORTES DEL PACIFICO" }, Listado().Select(r => (string)r["cliente"]));
+
+            var abiertas = _mdi.MdiChildren.Length;
+            Assert.Equal(new[] { "El número de póliza no es válido." }, OpcionConDato("Polizas y anexos", "uno"));
+            Assert.Equal(abiertas, _mdi.MdiChildren.Length);
+        }
+
+        [Fact]
+        public void LaRefacturacionListaLasPolizasEmitidasDeLaEmpresa()
+        {
+            Modulo(_mdi, "EMISION");
+            Opcion(_mdi, "Refacturacion");
+            var filas = Listado();
+            Assert.Contains(filas, r => (int)r["poliza"] == 1);
+            Assert.Contains(filas, r => (int)r["poliza"] == 2);
+            Assert.All(filas, r => Assert.Equal(new object[] { "001", "EMITIDA" }, new[] { r["empresa"], r["estado"] }));
         }
 
         [Fact]

@@ -42,13 +42,14 @@ namespace MDI_SEGUROS
                 return;
             }
 
-            var fecha = DateTime.Now.Hour.ToString().PadLeft(2, '0') + DateTime.Now.Day.ToString().PadLeft(2, '0');
+            var claveOpciones = System.Configuration.ConfigurationManager.AppSettings["ClaveOpciones"];
             var clave = txtClave.Text;
-            if (clave == fecha)
+            if (clave == claveOpciones)
             {
                 var cambiaropcion = new CambiarOpciones();
                 Visible = false;
                 cambiaropcion.ShowDialog();
+                cambiaropcion.Dispose();
                 Dispose();
             }
             else

@@ -94,7 +94,7 @@ namespace MDI_SEGUROS
                     drwEmpresa["seguri_descripcion"].ToString();
                 uwgEmp.DisplayLayout.Bands[0].Layout.Rows[i].Cells["GRUPO"].Value =
                     drwEmpresa["seguri_grupo"].ToString();
-                uwgEmp.DisplayLayout.Bands[0].Layout.Rows[i].Activation = Activation.Disabled;
+                uwgEmp.DisplayLayout.Bands[0].Layout.Rows[i].Activation = Activation.NoEdit;
                 uwgEmp.DisplayLayout.Bands[0].Layout.Rows[i].Cells["ES LOCALIDAD"].Value =
                     drwEmpresa["seguri_esLocalidad"].ToString();
                 uwgEmp.DisplayLayout.Bands[0].Layout.Rows[i].Cells["SUCURSAL MATRIZ"].Value =
@@ -117,7 +117,7 @@ namespace MDI_SEGUROS
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                if (uwgEmp.Selected.Rows.Count >= 0)
+                if (uwgEmp.Selected.Rows.Count > 0)
                 {
                     SeguriUsuario = uwgEmp.ActiveRow.Cells["USUARIO"].Value.ToString();
                     SeguriEmpresa = uwgEmp.ActiveRow.Cells["EMPRESA"].Text;

@@ -133,7 +133,7 @@ namespace MDI_SEGUROS
                         ((frm_Base)this.ActiveMdiChild)?.bton_buscar_Click(sender, EventArgs.Empty);
                         break;
                     case "btn_Imprimir":
-                        ((frm_Base)this.ActiveMdiChild)?.bton_eliminar_Click(sender, EventArgs.Empty);
+                        ((frm_Base)this.ActiveMdiChild)?.bton_imprimir_Click(sender, EventArgs.Empty);
                         break;
                     case "btn_Limpiar":
                         ((frm_Base)this.ActiveMdiChild)?.bton_limpiar_Click(sender, EventArgs.Empty);
@@ -142,7 +142,7 @@ namespace MDI_SEGUROS
                         ((frm_Base)this.ActiveMdiChild)?.bton_salir_Click(sender, EventArgs.Empty);
                         break;
                     case "btn_Exportar":
-                        ((frm_Base)this.ActiveMdiChild)?.bton_salir_Click(sender, EventArgs.Empty);
+                        ((frm_Base)this.ActiveMdiChild)?.bton_exportar_Click(sender, EventArgs.Empty);
                         break;
                 }
             }
@@ -249,9 +249,9 @@ namespace MDI_SEGUROS
         #region private
         private void cargar_pantallas(UltraTreeNode ultraTreeNode, Form frmGenerico)
         {
-            // The cursor is set to default while the screen loads and to the wait cursor after it
-            // has been shown.
-            Cursor.Current = Cursors.Default;
+            // The wait cursor is shown while the screen loads and the default one after it has
+            // been shown.
+            Cursor.Current = Cursors.WaitCursor;
             try
             {
                 var obj = (object[])ultraTreeNode.DataKey;
@@ -294,15 +294,17 @@ namespace MDI_SEGUROS
             {
                 MessageBox.Show(ex.Message, "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            Cursor.Current = Cursors.WaitCursor;
+            Cursor.Current = Cursors.Default;
         }
         public void Botones(object[] obj)
         {
             try
             {
                 // A button is hidden only when the screen row denies the right and the open form
-                // also does not require it. Visibility is never set back to true here, so a button
-                // hidden for one screen stays hidden for the next.
+                // also does not require it. Every button is shown again first, so a button hidden
+                // for one screen does not stay hidden for the next.
+                foreach (var boton in new[] { "btn_Nuevo", "btn_Guardar", "btn_Modificar", "btn_Buscar", "btn_Imprimir" })
+                    ultraToolbarsManager1.Toolbars["Accion"].Tools[boton].InstanceProps.Visible = Infragistics.Win.DefaultableBoolean.Default;
                 if (!Convert.ToBoolean(obj[1]) & !Actnuevo)
                     ultraToolbarsManager1.Toolbars["Accion"].Tools["btn_Nuevo"].InstanceProps.Visible = Infragistics.Win.DefaultableBoolean.False;
 
@@ -317,12 +319,12 @@ namespace MDI_SEGUROS
                 }
 
                 // Returning here keeps the search and print buttons as they are when the screen
-                // grants modify, delete and consult; otherwise they are hidden when the form
+                // grants modify, delete and consult; otherwise they are hidden unless the form
                 // itself sets Actconsultar or Actimprimir.
                 if (Convert.ToBoolean(obj[2]) & Convert.ToBoolean(obj[3]) & Convert.ToBoolean(obj[2]) & Convert.ToBoolean(obj[4])) return;
-                if (Actconsultar)
+                if (!Actconsultar)
                     ultraToolbarsManager1.Toolbars["Accion"].Tools["btn_Buscar"].InstanceProps.Visible = Infragistics.Win.DefaultableBoolean.False;
-                if (Actimprimir)
+                if (!Actimprimir)
                     ultraToolbarsManager1.Toolbars["Accion"].Tools["btn_Imprimir"].InstanceProps.Visible = Infragistics.Win.DefaultableBoolean.False;
 
             }

@@ -135,9 +135,10 @@ namespace MDI_SEGUROS
                     components?.Dispose();
                 }
 
-                // The menu window given to the constructor is released together with this form.
+                // The menu window given to the constructor is released together with this form,
+                // on an explicit dispose only, never from the finalizer's thread.
                 // The null check covers forms built with the parameterless constructor.
-                _frmUsuario?.Dispose();
+                if (disposing) _frmUsuario?.Dispose();
                 base.Dispose(disposing);
             }
             catch (Exception ex)

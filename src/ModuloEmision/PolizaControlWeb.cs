@@ -41,16 +41,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                // Handlers are added with += on every call and never removed, so each later action
-                // adds another subscription and one save can reach the service more than once.
+                // Handlers are removed before they are added, so a later action on the same control
+                // does not subscribe them twice and one save reaches the service once.
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearPoliza(ramo);
             }
             catch (Exception ex)
             {
-                // Only this action reports the failure to the user; the other actions reset the
-                // flag and swallow the exception silently.
                 MessageBox.Show("Ocurrio un error al crear la póliza\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Resetting here matters because the save handlers, which normally clear the flag,
                 // never run when the base call throws.
@@ -66,13 +66,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexo(tipoDocumento);
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al crear el anexo\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -89,13 +92,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
 
                 base.MantenimientoAnexoAplicaciones(ConnectionInformation);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al crear la aplicación\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -109,13 +115,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexoLiqFlotante();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al crear el anexo de liquidación flotante\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -131,13 +140,16 @@ namespace MDI_SEGUROS.ModuloEmision
                 // This action is the only one that passes MANTEMIMIENTO_TEMPORALES on to
                 // ActualizarDatosDeAnexo; the rest pass CREAR_POLIZA.
                 _operacion = Operacion.MANTEMIMIENTO_TEMPORALES;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexoRenovacionAnterior();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al crear la renovación\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -151,13 +163,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CopiarPoliza();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al copiar la póliza\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -171,13 +186,16 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.MantenimientoDeTemporales();
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al abrir las pólizas temporales\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }
@@ -191,14 +209,17 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
+                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
+                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
                 GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
                 GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.MantenimientoDeTemporalesPorAprobar();
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("Ocurrio un error al abrir las pólizas por aprobar\n" + ex.Message, "PolizaControlWeb", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 _operacion = Operacion.NADA;
 
             }

@@ -80,6 +80,14 @@ namespace Utilidad_Base
         {
         }
 
+        public void bton_imprimir_Click(object sender, EventArgs e)
+        {
+        }
+
+        public void bton_exportar_Click(object sender, EventArgs e)
+        {
+        }
+
         public void bton_limpiar_Click(object sender, EventArgs e)
         {
             Limpiar(Controls);

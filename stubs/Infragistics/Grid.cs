@@ -1,7 +1,7 @@
 // Stand-in for the Infragistics WinForms controls, written from the project's callers:
 // UltraGrid is a DataGridView bound to its data source's table. The first band's layout hides
 // and orders the columns; rows and cells read and write the bound data; double-clicking a cell
-// raises DoubleClickCell.
+// raises DoubleClickCell. A row whose Activation is Disabled is neither active nor selected.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -220,7 +220,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal SelectedRowsCollection(UltraGrid grid) { _grid = grid; }
 
         private IEnumerable<UltraGridRow> Rows => _grid.SelectedRows.Cast<DataGridViewRow>()
-            .Select(_grid.RowFor).Where(r => r != null);
+            .Select(_grid.RowFor).Where(r => r != null && r.Activation != Activation.Disabled);
 
         public int Count => Rows.Count();
         public UltraGridRow this[int index] => Rows.ElementAt(index);
@@ -270,7 +270,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridRow ActiveRow
         {
-            get => RowFor(CurrentRow) ?? (_activeRow?.DataRow.RowState == DataRowState.Detached ? null : _activeRow);
+            get
+            {
+                var row = RowFor(CurrentRow) ?? (_activeRow?.DataRow.RowState == DataRowState.Detached ? null : _activeRow);
+                return row?.Activation == Activation.Disabled ? null : row;
+            }
             set
             {
                 _activeRow = value;

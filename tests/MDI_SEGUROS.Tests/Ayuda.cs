@@ -72,7 +72,8 @@ namespace MDI_SEGUROS.Tests
         {
             var grid = Control<UltraGrid>(empresas, "uwgEmp");
             grid.ActiveRow = grid.Rows[fila];
-            Control<Button>(empresas, "bton_aceptar").PerformClick();
+            Responder(Control<Button>(empresas, "bton_aceptar").PerformClick);
+            if (!empresas.IsDisposed) empresas.Close();
         }
 
         public static void Modulo(mdiManager mdi, string clave)

@@ -72,7 +72,7 @@ namespace MDI_SEGUROS.Tests
         }
 
         [Fact]
-        public void LaClaveDeOpcionesEsLaHoraYElDia()
+        public void LaClaveDeOpcionesEsLaDeLaConfiguracion()
         {
             var clave = new FRM_ClaveOpciones();
             clave.Show();
@@ -84,9 +84,9 @@ namespace MDI_SEGUROS.Tests
             }
 
             Assert.Equal(new[] { "La contraseña es requerida" }, Ingresar(""));
-            Assert.Equal(new[] { "Clave incorrecta." }, Ingresar("9999"));
+            Assert.Equal(new[] { "Clave incorrecta." }, Ingresar(DateTime.Now.ToString("HHdd")));
             Assert.Empty(abiertas);
-            Assert.Empty(Ingresar(DateTime.Now.ToString("HHdd")));
+            Assert.Empty(Ingresar(ConfigurationManager.AppSettings["ClaveOpciones"]));
             Assert.IsType<CambiarOpciones>(abiertas.Single());
         }
 
@@ -100,7 +100,7 @@ namespace MDI_SEGUROS.Tests
             {
                 abiertas.Add(f);
                 if (!(f is FRM_ClaveOpciones)) { f.Close(); return; }
-                Control<TextBox>(f, "txtClave").Text = DateTime.Now.ToString("HHdd");
+                Control<TextBox>(f, "txtClave").Text = ConfigurationManager.AppSettings["ClaveOpciones"];
                 f.BeginInvoke((Action)Control<Button>(f, "btnIngresar").PerformClick);
             });
 

@@ -155,13 +155,19 @@ namespace MDI_SEGUROS.Tests
         }
 
         [Fact]
-        public void UnaSegundaAccionMientrasOtraCorreSeRechaza()
+        public void UnaSegundaAccionEsperaALaPrimeraYGuardaUnaSolaVez()
         {
             var cn = new ConnectionInformation(_mdi.Acceso, _mdi.SesionWeb.Traer_Filtrado, _mdi.SesionWeb.Transaccion, _mdi.SesionWeb.TransaccionList, _mdi.SesionWeb.EjecutaString);
             var control = new PolizaControlWeb(_mdi.SesionWeb, _mdi, "2.1.1", cn);
             control.CrearPoliza(1);
 
             Assert.Equal("Se está ejecutando una acción.", Assert.Throws<Exception>(() => control.CopiarPoliza()).Message);
+            Responder(Control<Button>(control.PolizaVista, "bton_temporal").PerformClick);
+            control.CrearPoliza(1);
+            var segunda = (FrmPoliza)control.PolizaVista;
+            Control<TextBox>(segunda, "txt_prima").Text = "10";
+            Assert.Empty(Responder(Control<Button>(segunda, "bton_guardar").PerformClick));
+            Assert.Equal($"Póliza {Fila(segunda)["poliza"]} anexo 0 emitida.", Mensaje(segunda));
         }
     }
 }

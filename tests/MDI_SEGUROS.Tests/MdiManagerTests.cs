@@ -40,10 +40,17 @@ namespace MDI_SEGUROS.Tests
             var pantalla = Assert.IsType<CJA_TipMovC>(mdi.ActiveMdiChild);
             Assert.Equal(mdi.dock_principal.PaneFromKey("Pantallas").Text + "  --  Tipos de movimiento de caja", pantalla.Text);
             var accion = Campo<UltraToolbarsManager>(mdi, "ultraToolbarsManager1").Toolbars["Accion"];
-            Assert.Equal(new[] { "btn_Nuevo", "btn_Guardar", "btn_Modificar" },
-                accion.Tools.Where(t => t.InstanceProps.Visible == DefaultableBoolean.False).Select(t => t.Key));
+            string[] Ocultos() => accion.Tools.Where(t => t.InstanceProps.Visible == DefaultableBoolean.False).Select(t => t.Key).ToArray();
+            Assert.Equal(new[] { "btn_Nuevo", "btn_Guardar", "btn_Modificar", "btn_Buscar", "btn_Imprimir" }, Ocultos());
             Assert.Equal(new[] { false, false, false, true },
                 new[] { "bton_agregar", "bton_Modificar", "bton_eliminar", "bton_buscar" }.Select(b => Control<Button>(pantalla, b).Enabled));
+
+            mdi.Actconsultar = mdi.Actimprimir = true;
+            mdi.Botones((object[])Nodos(Campo<UltraTree>(mdi, "tree_opciones").Nodes).Single(n => n.Text == "Tipos de movimiento de caja").DataKey);
+            Assert.Equal(new[] { "btn_Nuevo", "btn_Guardar", "btn_Modificar" }, Ocultos());
+
+            Opcion(mdi, "Recibos de caja");
+            Assert.Empty(Ocultos());
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace MDI_SEGUROS
             try
             {
                 escoger_modelo(e.Item.Key);
-                ((Infragistics.Win.UltraWinDock.DockableGroupPane)dock_principal.DockAreas["Doc002"]).Panes["Pantallas"].Text = e.Item.Text;
+                dock_principal.DockAreas["Doc002"].Panes["Pantallas"].Text = e.Item.Text;
             }
             catch (Exception ex)
             {
@@ -108,8 +108,7 @@ namespace MDI_SEGUROS
                         // A direct cast is used here, so an active child that is not a frm_Base
                         // throws InvalidCastException, which the catch shows as a warning. The
                         // null-conditional call handles the case where no child is open.
-                        var intwndpaneActive = (frm_Base)ActiveMdiChild;
-                        intwndpaneActive?.bton_agregar_Click(sender, EventArgs.Empty);
+                        ((frm_Base)this.ActiveMdiChild)?.bton_agregar_Click(sender, EventArgs.Empty);
                         break;
                     case "Pantallas":
                         dock_principal.PaneFromKey("Pantallas").Show();
@@ -121,7 +120,7 @@ namespace MDI_SEGUROS
                         dock_principal.PaneFromKey("Configuracion").Show();
                         break;
                     case "Seguridad":
-                        ((Infragistics.Win.UltraWinDock.DockablePaneBase)((Infragistics.Win.UltraWinDock.UltraDockManager)this.dock_principal).ControlPanes[""]).Show();
+                        dock_principal.ControlPanes[""].Show();
                         break;
                     case "btn_Guardar":
                         ((frm_Base)this.ActiveMdiChild)?.bton_guardar_Click(sender, EventArgs.Empty);
@@ -262,30 +261,30 @@ namespace MDI_SEGUROS
                     dock_principal.UnpinAll();
                     dock_principal.FlyIn();
                 }
-                var intTreINeInnerTreeNode = frmGenerico as frm_Base;
-                if (intTreINeInnerTreeNode != null)
+                var frmBase = frmGenerico as frm_Base;
+                if (frmBase != null)
                 {
-                    var intstrArch = obj[6] as string;
-                    var intstrOpciones = ultraTreeNode.Tag as string;
+                    var archivoAyuda = obj[6] as string;
+                    var opcionAyuda = ultraTreeNode.Tag as string;
 
-                    intTreINeInnerTreeNode.Dirayuda = intstrArch;
-                    intTreINeInnerTreeNode.OpcionAyuda = intstrOpciones;
+                    frmBase.Dirayuda = archivoAyuda;
+                    frmBase.OpcionAyuda = opcionAyuda;
                 }
 
                 frmGenerico.MdiParent = this;
                 // botones is called on the cast result even when frmGenerico is not a frm_Base, so
                 // a plain form reaches this line as null and the catch shows the resulting error.
-                intTreINeInnerTreeNode.botones(obj);
-                intTreINeInnerTreeNode.Text = dock_principal.PaneFromKey("Pantallas").Text + "  --  " + _pantallaSeleccionada;
+                frmBase.botones(obj);
+                frmBase.Text = dock_principal.PaneFromKey("Pantallas").Text + "  --  " + _pantallaSeleccionada;
 
                 // The form's Act flags are copied before Botones runs, because Botones reads these
                 // fields together with the rights array.
-                Actnuevo = intTreINeInnerTreeNode.Actnuevo;
-                Actguardar = intTreINeInnerTreeNode.Actguardar;
-                Actimprimir = intTreINeInnerTreeNode.Actimprimir;
-                Actconsultar = intTreINeInnerTreeNode.Actconsultar;
-                Acteliminar = intTreINeInnerTreeNode.Acteliminar;
-                Actmodificar = intTreINeInnerTreeNode.Actmodificar;
+                Actnuevo = frmBase.Actnuevo;
+                Actguardar = frmBase.Actguardar;
+                Actimprimir = frmBase.Actimprimir;
+                Actconsultar = frmBase.Actconsultar;
+                Acteliminar = frmBase.Acteliminar;
+                Actmodificar = frmBase.Actmodificar;
 
                 Botones(obj);
                 frmGenerico.Show();
@@ -321,7 +320,7 @@ namespace MDI_SEGUROS
                 // Returning here keeps the search and print buttons as they are when the screen
                 // grants modify, delete and consult; otherwise they are hidden unless the form
                 // itself sets Actconsultar or Actimprimir.
-                if (Convert.ToBoolean(obj[2]) & Convert.ToBoolean(obj[3]) & Convert.ToBoolean(obj[2]) & Convert.ToBoolean(obj[4])) return;
+                if (Convert.ToBoolean(obj[2]) & Convert.ToBoolean(obj[3]) & Convert.ToBoolean(obj[4])) return;
                 if (!Actconsultar)
                     ultraToolbarsManager1.Toolbars["Accion"].Tools["btn_Buscar"].InstanceProps.Visible = Infragistics.Win.DefaultableBoolean.False;
                 if (!Actimprimir)
@@ -393,10 +392,10 @@ namespace MDI_SEGUROS
                         obj2.SetValue(obj.GetValue(5), 1);
                         obj2.SetValue(SeguriUsuario, 2);
                         obj2.SetValue(Contraseña, 3);
-                        Cargar_Arbol2(dsGenerico);
+                        Cargar_Arbol(dsGenerico);
                         break;
                     default:
-                        Cargar_Arbol2(dsGenerico);
+                        Cargar_Arbol(dsGenerico);
                         break;
                 }
                 foreach (var node in tree_opciones.Nodes)
@@ -410,11 +409,10 @@ namespace MDI_SEGUROS
             }
         }
 
-        private void Cargar_Arbol2(DataSet dsGenerico)
+        private void Cargar_Arbol(DataSet dsGenerico)
         {
             try
             {
-                _dsArbol = new DataSet();
                 _dsArbol = dsGenerico;
                 tree_opciones.Nodes.Clear();
                 CrearNodosDelPadre("0", null);
@@ -532,7 +530,7 @@ namespace MDI_SEGUROS
             };
 
             // Outside a locality, the head branch is the session's own method value.
-            if (!Convert.ToBoolean(Acceso.EsLocalidad)) Acceso.SucursalMatriz = Acceso.Metodo;
+            if (!Acceso.EsLocalidad) Acceso.SucursalMatriz = Acceso.Metodo;
         }
 
         public void CargaModulos()
@@ -541,24 +539,24 @@ namespace MDI_SEGUROS
             {
                 tree_opciones.Nodes.Clear();
                 _arraymod = new ArrayList();
-                var t = new[] { "MODULO DE SEGURIDAD", "SEGURIDAD", "0", "1", "" }; _arraymod.Add(t); modulosInArraymod.Add(1);
-                var t2 = new[] { "MODULO DE EMISION", "EMISION", "0", "17", "" }; _arraymod.Add(t2); modulosInArraymod.Add(17);
-                var t3 = new[] { "MODULO DE ENTIDADES", "ENTIDAD", "0", "9", "" }; _arraymod.Add(t3); modulosInArraymod.Add(9);
-                var t4 = new[] { "SINIESTRO", "SINIESTRO", "0", "10", "" }; _arraymod.Add(t4); modulosInArraymod.Add(10);
-                var t5 = new[] { "CAJA / BANCOS", "CAJA/BANCOS", "0", "11", "" }; _arraymod.Add(t5); modulosInArraymod.Add(11);
-                var t6 = new[] { "REASEGURO CEDIDO", "REASEGURO", "0", "12", "" }; _arraymod.Add(t6); modulosInArraymod.Add(12);
-                var t7 = new[] { "CONTABILIDAD", "CONTABILIDAD", "0", "13", "" }; _arraymod.Add(t7); modulosInArraymod.Add(13);
-                var t9 = new[] { "CUENTAS POR COBRAR", "COBRANZAS", "0", "14", "" }; _arraymod.Add(t9); modulosInArraymod.Add(14);
-                var t10 = new[] { "COASEGUROS & REASEGUROS ACEPTADOS", "COASEGUROS", "0", "15", "" }; _arraymod.Add(t10); modulosInArraymod.Add(15);
-                var t11 = new[] { "MODULO DE Sol_Autorizaciones", "AUTORIZACION", "0", "16", "" }; _arraymod.Add(t11); modulosInArraymod.Add(16);
-                var t12 = new[] { "MODULO DE ENTIDADES/CONTROL", "CONTROL", "0", "18", "" }; _arraymod.Add(t12); modulosInArraymod.Add(18);
-                var t14 = new[] { "MODULO DE BROKERS", "BROKERS", "0", "8", "" }; _arraymod.Add(t14); modulosInArraymod.Add(8);
-                var t15 = new[] { "MODULO DE PAGADURIA", "PAGADURIA", "0", "19", "" }; _arraymod.Add(t15); modulosInArraymod.Add(19);
-				var t16 = new[] { "PISTAS DE AUDITORIA", "PISTAS", "0", "20", "" }; _arraymod.Add(t16); modulosInArraymod.Add(20);
-				var t17 = new[] { "SISTEMA DE INFORMACION PARA EJECUTIVOS", "SISTEMASINFORMACIONEJECUTIVOS", "0", "21", "" }; _arraymod.Add(t17); modulosInArraymod.Add(21);
-				var t18 = new[] { "MÓDULO DE FACTURACIÓN ELECT.", "EFACT", "0", "22", "" }; _arraymod.Add(t18); modulosInArraymod.Add(22);
-				var t19 = new[] { "ARCHIVO DIGITAL", "ARCHIVODIGITAL", "0", "23", "" }; _arraymod.Add(t19); modulosInArraymod.Add(23);
-				var t20 = new[] { "SISTEMAS", "SISTEMAS", "0", "24", "" }; _arraymod.Add(t20); modulosInArraymod.Add(24);
+                _arraymod.Add(new[] { "MODULO DE SEGURIDAD", "SEGURIDAD", "0", "1", "" }); modulosInArraymod.Add(1);
+                _arraymod.Add(new[] { "MODULO DE EMISION", "EMISION", "0", "17", "" }); modulosInArraymod.Add(17);
+                _arraymod.Add(new[] { "MODULO DE ENTIDADES", "ENTIDAD", "0", "9", "" }); modulosInArraymod.Add(9);
+                _arraymod.Add(new[] { "SINIESTRO", "SINIESTRO", "0", "10", "" }); modulosInArraymod.Add(10);
+                _arraymod.Add(new[] { "CAJA / BANCOS", "CAJA/BANCOS", "0", "11", "" }); modulosInArraymod.Add(11);
+                _arraymod.Add(new[] { "REASEGURO CEDIDO", "REASEGURO", "0", "12", "" }); modulosInArraymod.Add(12);
+                _arraymod.Add(new[] { "CONTABILIDAD", "CONTABILIDAD", "0", "13", "" }); modulosInArraymod.Add(13);
+                _arraymod.Add(new[] { "CUENTAS POR COBRAR", "COBRANZAS", "0", "14", "" }); modulosInArraymod.Add(14);
+                _arraymod.Add(new[] { "COASEGUROS & REASEGUROS ACEPTADOS", "COASEGUROS", "0", "15", "" }); modulosInArraymod.Add(15);
+                _arraymod.Add(new[] { "MODULO DE Sol_Autorizaciones", "AUTORIZACION", "0", "16", "" }); modulosInArraymod.Add(16);
+                _arraymod.Add(new[] { "MODULO DE ENTIDADES/CONTROL", "CONTROL", "0", "18", "" }); modulosInArraymod.Add(18);
+                _arraymod.Add(new[] { "MODULO DE BROKERS", "BROKERS", "0", "8", "" }); modulosInArraymod.Add(8);
+                _arraymod.Add(new[] { "MODULO DE PAGADURIA", "PAGADURIA", "0", "19", "" }); modulosInArraymod.Add(19);
+				_arraymod.Add(new[] { "PISTAS DE AUDITORIA", "PISTAS", "0", "20", "" }); modulosInArraymod.Add(20);
+				_arraymod.Add(new[] { "SISTEMA DE INFORMACION PARA EJECUTIVOS", "SISTEMASINFORMACIONEJECUTIVOS", "0", "21", "" }); modulosInArraymod.Add(21);
+				_arraymod.Add(new[] { "MÓDULO DE FACTURACIÓN ELECT.", "EFACT", "0", "22", "" }); modulosInArraymod.Add(22);
+				_arraymod.Add(new[] { "ARCHIVO DIGITAL", "ARCHIVODIGITAL", "0", "23", "" }); modulosInArraymod.Add(23);
+				_arraymod.Add(new[] { "SISTEMAS", "SISTEMAS", "0", "24", "" }); modulosInArraymod.Add(24);
 
                 foreach (DataRow item1 in DsModulos.Tables[0].Rows)
                 {

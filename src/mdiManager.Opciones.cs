@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Net.Mime;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using Infragistics.Win;
@@ -158,15 +157,13 @@ namespace MDI_SEGUROS
                             String keyNodoAyuda = e.NewSelections[0].Tag as String;
                             if (String.IsNullOrEmpty(filePath))
                                 return;
-                            HelpProvider helpProv = new HelpProvider();
-                            helpProv.HelpNamespace = filePath;
 
                             // A keyword that is not found in the help file's index is left for the
                             // help viewer to handle. This code does not check for it.
                             if (!String.IsNullOrEmpty(keyNodoAyuda))
-                                Help.ShowHelp(this, helpProv.HelpNamespace, HelpNavigator.KeywordIndex, keyNodoAyuda);
+                                Help.ShowHelp(this, filePath, HelpNavigator.KeywordIndex, keyNodoAyuda);
                             else
-                                Help.ShowHelp(this, helpProv.HelpNamespace, HelpNavigator.TableOfContents);
+                                Help.ShowHelp(this, filePath, HelpNavigator.TableOfContents);
                             return;
                         }
 
@@ -245,17 +242,16 @@ namespace MDI_SEGUROS
                                         resultSet.Tables[0].TableName = "DETALLE_GRUPOS";
                                         resultSet.Tables[1].TableName = "IMAGEN";
 
-                                        var xtraReport = new rptListadoGrupos
+                                        var rpt = new rptListadoGrupos
                                         {
                                             DataSource = resultSet
                                         };
-                                        var rpt = (rptListadoGrupos)xtraReport;
                                         // The printed user label is filled from the current
                                         // session before the document is created. The value is
                                         // therefore baked into the rendered pages.
-                                        rpt.lblUsuario.Text = Acceso.Usuario.ToString();
+                                        rpt.lblUsuario.Text = Acceso.Usuario;
 
-                                        ((XtraReport)rpt).CreateDocument();
+                                        rpt.CreateDocument();
                                         // Invoke the Preview.
                                         var printTool = new ReportPrintTool(rpt);
                                         // The parameters panel is hidden because the data source
@@ -285,7 +281,7 @@ namespace MDI_SEGUROS
                                 switch (System.Convert.ToString(((object[])e.NewSelections[0].DataKey)[8]))
                                 {
                                     case "1.1.1":
-                                        cargar_pantallasReporte(new SaldosIniciales(Acceso.Empresa.ToString(), this.SesionWeb.Transaccion));
+                                        cargar_pantallasReporte(new SaldosIniciales(Acceso.Empresa, this.SesionWeb.Transaccion));
                                         break;
                                     case "1.2.1":
                                         cargar_pantallas(e.NewSelections[0], new BrokersComisiones(this.Acceso, this.SesionWeb.Traer_Filtrado, this.SesionWeb.Transaccion));
@@ -418,12 +414,9 @@ namespace MDI_SEGUROS
                                         // constructor arguments. Both handlers must be attached
                                         // before cargar_pantallas, or the form has no way to query
                                         // or save.
-                                        frmDocumentosConceptos frm = new frmDocumentosConceptos(System.Convert.ToString(this.Acceso.Empresa), System.Convert.ToInt64(this.Acceso.Metodo), 10);
-                                        frm.Transaction += new Common.TransactionHandler(SesionWeb.Transaccion);
-                                        // frm2 refers to the same object as frm, so the handler
-                                        // attached through it applies to the form that is loaded.
-                                        frmDocumentosConceptos  frm2 = frm;
-                                        frm2.TraerFiltrado += SesionWeb.Traer_Filtrado;
+                                        frmDocumentosConceptos frm = new frmDocumentosConceptos(this.Acceso.Empresa, this.Acceso.Metodo, 10);
+                                        frm.Transaction += SesionWeb.Transaccion;
+                                        frm.TraerFiltrado += SesionWeb.Traer_Filtrado;
                                         cargar_pantallas(e.NewSelections[0], frm);
 
                                         break;
@@ -451,7 +444,7 @@ namespace MDI_SEGUROS
                                         // Metodo is converted to Int32 here but to Int64
                                         // elsewhere. A value outside the Int32 range would throw
                                         // at this point.
-                                        cargar_pantallas(e.NewSelections[0], new FrmControlDocumentos(Acceso.Empresa.ToString(), Convert.ToInt32(Acceso.Metodo), Acceso.Usuario.ToString(), SesionWeb.Traer_Filtrado, SesionWeb.Transaccion, SesionWeb.TransaccionList));
+                                        cargar_pantallas(e.NewSelections[0], new FrmControlDocumentos(Acceso.Empresa, Convert.ToInt32(Acceso.Metodo), Acceso.Usuario, SesionWeb.Traer_Filtrado, SesionWeb.Transaccion, SesionWeb.TransaccionList));
                                         break;
 
                                     case "2.4":
@@ -721,14 +714,14 @@ namespace MDI_SEGUROS
 
                                     //reaseguro manual
                                     case "2.3":
-                                        FrmReaseguroManual frmManual43 = new FrmReaseguroManual(cn);
+                                        FrmReaseguroManual frmManual = new FrmReaseguroManual(cn);
                                         // MdiParent is set here before the form is handed to
                                         // cargar_pantallas, so the form is already a child of this
                                         // window when that helper receives it.
-                                        frmManual43.MdiParent = this;
+                                        frmManual.MdiParent = this;
 
 
-                                        cargar_pantallas(e.NewSelections[0], frmManual43);
+                                        cargar_pantallas(e.NewSelections[0], frmManual);
                                         break;
 
                                     //reaseguro manual
@@ -736,11 +729,11 @@ namespace MDI_SEGUROS
                                         // The same manual-reinsurance form also serves adjustments
                                         // (here) and queries (case "3.1"), depending on the mode
                                         // string passed in.
-                                        FrmReaseguroManual frmManual44 = new FrmReaseguroManual(cn,"AJUSTE", SesionWeb.EjecutaString);
-                                        frmManual44.MdiParent = this;
+                                        FrmReaseguroManual frmManualAjuste = new FrmReaseguroManual(cn,"AJUSTE", SesionWeb.EjecutaString);
+                                        frmManualAjuste.MdiParent = this;
 
 
-                                        cargar_pantallas(e.NewSelections[0], frmManual44);
+                                        cargar_pantallas(e.NewSelections[0], frmManualAjuste);
                                         break;
 
                                     //cargar documentos
@@ -787,8 +780,8 @@ namespace MDI_SEGUROS
                                     case "3.1":
                                         // In "CONSULTA" mode the form is not given MdiParent
                                         // before loading, unlike the "2.3" and "2.4" cases.
-                                        FrmReaseguroManual frmManual31 = new FrmReaseguroManual(cn, "CONSULTA", SesionWeb.EjecutaString);
-                                        cargar_pantallas(e.NewSelections[0], frmManual31);
+                                        FrmReaseguroManual frmManualConsulta = new FrmReaseguroManual(cn, "CONSULTA", SesionWeb.EjecutaString);
+                                        cargar_pantallas(e.NewSelections[0], frmManualConsulta);
                                         break;
 
 
@@ -857,9 +850,9 @@ namespace MDI_SEGUROS
                                     case "4.12":
                                         // This form is shown directly as an MDI child and does not
                                         // pass through cargar_pantallas.
-                                        frmCumulosPorCliente ctaTec = new frmCumulosPorCliente(cn, Acceso);
-                                        ctaTec.MdiParent = this;
-                                        ctaTec.Show();
+                                        frmCumulosPorCliente frmCumulosCliente = new frmCumulosPorCliente(cn, Acceso);
+                                        frmCumulosCliente.MdiParent = this;
+                                        frmCumulosCliente.Show();
                                         break;
                                     
                                     //reaseguros por clausula
@@ -1233,9 +1226,8 @@ namespace MDI_SEGUROS
 
                                     case "3.4":
                                         // This report receives company and method both as separate
-                                        // values and inside Acceso. Acceso.Metodo must convert to
-                                        // Int64, otherwise the outer catch reports the error.
-                                        cargar_pantallasReporte(new CXC_PolizasBroker(this.Acceso.Empresa.ToString(), Convert.ToInt64(this.Acceso.Metodo), Acceso, SesionWeb.Traer_Filtrado));
+                                        // values and inside Acceso.
+                                        cargar_pantallasReporte(new CXC_PolizasBroker(this.Acceso.Empresa, this.Acceso.Metodo, Acceso, SesionWeb.Traer_Filtrado));
                                         break;
 
                                     case "3.5":
@@ -1479,14 +1471,14 @@ namespace MDI_SEGUROS
 
                             //Textos: Clasificación de ramos a polizas a fectar opcion "1.6.19" del submenú
                             case "1.6.19":
-                                MdlPolizasEmisionUI.MenuParametros.Clasificacion.Clasificacion cla = new MdlPolizasEmisionUI.MenuParametros.Clasificacion.Clasificacion(cn);
-                                cargar_pantallas(e.NewSelections[0], cla);
+                                MdlPolizasEmisionUI.MenuParametros.Clasificacion.Clasificacion frmClasificacion = new MdlPolizasEmisionUI.MenuParametros.Clasificacion.Clasificacion(cn);
+                                cargar_pantallas(e.NewSelections[0], frmClasificacion);
                                 break;
 
                             //sublimites de coberturas
                             case "1.6.20":
-                                MdlPolizasEmisionUI.MenuParametros.Textos.SubLimitesDeCoberturas.DlgSublimitesDeCoberturas sub = new MdlPolizasEmisionUI.MenuParametros.Textos.SubLimitesDeCoberturas.DlgSublimitesDeCoberturas(cn) { MdiParent = this };
-                                sub.Show();
+                                MdlPolizasEmisionUI.MenuParametros.Textos.SubLimitesDeCoberturas.DlgSublimitesDeCoberturas frmSublimites = new MdlPolizasEmisionUI.MenuParametros.Textos.SubLimitesDeCoberturas.DlgSublimitesDeCoberturas(cn) { MdiParent = this };
+                                frmSublimites.Show();
                                 break;
 
                             //Configuracion ramos
@@ -1507,24 +1499,19 @@ namespace MDI_SEGUROS
                             case "1.9":
                                 // MdiParent is set in the initializer and the form is then also
                                 // passed to cargar_pantallas.
-                                MdlPolizasEmisionUI.MenuParametros.ParametrosAutomaticos.RamosParametrosCargaArchivo  frm2 = new MdlPolizasEmisionUI.MenuParametros.ParametrosAutomaticos.RamosParametrosCargaArchivo(cn) { MdiParent = this };
-                                cargar_pantallas(e.NewSelections[0], frm2);
+                                MdlPolizasEmisionUI.MenuParametros.ParametrosAutomaticos.RamosParametrosCargaArchivo  frmCargaArchivo = new MdlPolizasEmisionUI.MenuParametros.ParametrosAutomaticos.RamosParametrosCargaArchivo(cn) { MdiParent = this };
+                                cargar_pantallas(e.NewSelections[0], frmCargaArchivo);
                                 break;
 
                             case "1.10":
-                                UltraTreeNode ronNode = e.NewSelections[0];
-                                // The node is captured in a local variable before the form is
-                                // built. It is the same node passed everywhere else as
-                                // e.NewSelections[0].
                                 MdlPolizasEmisionUI.MenuParametros.frmConsecutivoPolizas frmPolizasConsecutivo = new MdlPolizasEmisionUI.MenuParametros.frmConsecutivoPolizas(Acceso) { MdiParent = this };
-                                cargar_pantallas(ronNode, frmPolizasConsecutivo);
+                                cargar_pantallas(e.NewSelections[0], frmPolizasConsecutivo);
                                 break;
 
 
                             case "1.11":
-                                UltraTreeNode ron = e.NewSelections[0];
                                 MdlPolizasEmisionUI.MenuParametros.FrmAdjuntosEmision frmAdjuntoEmision = new MdlPolizasEmisionUI.MenuParametros.FrmAdjuntosEmision(Acceso) { MdiParent = this };
-                                cargar_pantallas(ron, frmAdjuntoEmision);
+                                cargar_pantallas(e.NewSelections[0], frmAdjuntoEmision);
                                 break;
                         
 
@@ -1574,8 +1561,8 @@ namespace MDI_SEGUROS
 
                             case "2.2.1":
 
-                                var frmSeleccionAnexos = new PolizaControlWeb(SesionWeb, this, opcion, cn);
-                                frmSeleccionAnexos.MantenimientoDeTemporales();
+                                var frmSeleccionTemporales = new PolizaControlWeb(SesionWeb, this, opcion, cn);
+                                frmSeleccionTemporales.MantenimientoDeTemporales();
                                 break;
 
                         // These annex codes follow the same pattern as the issuance codes. The
@@ -1594,21 +1581,21 @@ namespace MDI_SEGUROS
                         case "2.2.12":
                         case "2.2.16":
                         case "2.2.17":
-                                var frmSeleccionAnexos5 = new PolizaControlWeb(SesionWeb, this, opcion, cn);
-                                frmSeleccionAnexos5.CrearAnexo(Convert.ToInt32(((object[])e.NewSelections[0].DataKey)[7]));
+                                var frmSeleccionAnexos = new PolizaControlWeb(SesionWeb, this, opcion, cn);
+                                frmSeleccionAnexos.CrearAnexo(Convert.ToInt32(((object[])e.NewSelections[0].DataKey)[7]));
                                 break;
 
                         case "2.2.13" :
-                                var esti = new MdlPolizasEmisionUI.Emision.EstimadoAnual.EstimadoAnual(cn);
-                                esti.MdiParent = this;
-                                esti.Show();
+                                var frmEstimadoAnual = new MdlPolizasEmisionUI.Emision.EstimadoAnual.EstimadoAnual(cn);
+                                frmEstimadoAnual.MdiParent = this;
+                                frmEstimadoAnual.Show();
                                 break;
 
                             case "2.2.15":
-                                var frmSeleccionAnexos2 = new PolizaControlWeb(SesionWeb, this, opcion, cn);
+                                var frmSeleccionAplicacion = new PolizaControlWeb(SesionWeb, this, opcion, cn);
                                 // The application is always created with the fixed argument 2,
                                 // whatever the DataKey holds.
-                                frmSeleccionAnexos2.CrearAplicacion(2);
+                                frmSeleccionAplicacion.CrearAplicacion(2);
                                 break;
 
                             // Sección de Garantías
@@ -1621,14 +1608,14 @@ namespace MDI_SEGUROS
 
                             // Polizas Garantizadas
                             case "2.5":
-                                var f = new FrmPolizasGarantias(cn);
-                                cargar_pantallas(e.NewSelections[0], f);
+                                var frmPolizasGarantias = new FrmPolizasGarantias(cn);
+                                cargar_pantallas(e.NewSelections[0], frmPolizasGarantias);
                                 break;
 
                             // Anexo Liquidación Flotante
                             case "2.6":
-                                var frmSeleccionAnexos3 = new PolizaControlWeb(SesionWeb, this, opcion, cn);
-                                frmSeleccionAnexos3.CrearAnexoLiqFlotante();
+                                var frmSeleccionLiqFlotante = new PolizaControlWeb(SesionWeb, this, opcion, cn);
+                                frmSeleccionLiqFlotante.CrearAnexoLiqFlotante();
                                 break;
 
                             // Garantías Personales
@@ -1657,8 +1644,8 @@ namespace MDI_SEGUROS
                             case "2.3.1":
                                 // This screen receives the whole DataKey array rather than just
                                 // the code, so it can read any of its slots itself.
-                                var frmOpcionTemporales = new OpcionesDeEmision(this, (object[])e.NewSelections[0].DataKey, cn);
-                                frmOpcionTemporales.ReFacturacion();
+                                var frmOpcionesEmision = new OpcionesDeEmision(this, (object[])e.NewSelections[0].DataKey, cn);
+                                frmOpcionesEmision.ReFacturacion();
                                 break;
 
                             case "2.3.2":
@@ -1707,8 +1694,8 @@ namespace MDI_SEGUROS
                                 break;
 
                             case "2.3.11":
-                                var frmSeleccionRenewal = new PolizaControlWeb(SesionWeb, this, opcion, cn);
-                                frmSeleccionRenewal.CrearAnexoRenovacionAnterior();
+                                var frmSeleccionRenovacion = new PolizaControlWeb(SesionWeb, this, opcion, cn);
+                                frmSeleccionRenovacion.CrearAnexoRenovacionAnterior();
                                 break;
 
                             case "2.3.12":
@@ -1733,8 +1720,8 @@ namespace MDI_SEGUROS
                                 // Options "3.1" and "3.15" use PolizaControl, which is built from
                                 // this form, the code and `cn` without SesionWeb, unlike the
                                 // PolizaControlWeb branches.
-                                var mFrmPolizaControlWeb = new PolizaControl(this, opcion, cn);
-                                mFrmPolizaControlWeb.ConsultaDePolizasYAnexos();
+                                var polizaControl = new PolizaControl(this, opcion, cn);
+                                polizaControl.ConsultaDePolizasYAnexos();
                                 break;
 
                             case "3.2" :
@@ -1742,65 +1729,65 @@ namespace MDI_SEGUROS
                                 break;
 
                             case "3.3":
-                                var resultadosM = new PolizaPorFactura(cn) { MdiParent = this };
-                                resultadosM.Show();
+                                var frmPolizaPorFactura = new PolizaPorFactura(cn) { MdiParent = this };
+                                frmPolizaPorFactura.Show();
                                 break;
 
                             case "3.4":
-                                var resultadosP2 = new FiltroAcumuladaPorSucursalRamo(cn) { MdiParent = this };
-                                resultadosP2.Show();
+                                var frmAcumuladaPorSucursalRamo = new FiltroAcumuladaPorSucursalRamo(cn) { MdiParent = this };
+                                frmAcumuladaPorSucursalRamo.Show();
                                 break;
 
                             case "3.5":
-                                var resultadosP3 = new FiltroAcumuladaPorSucursalBroker(cn) { MdiParent = this };
-                                resultadosP3.Show();
+                                var frmAcumuladaPorSucursalBroker = new FiltroAcumuladaPorSucursalBroker(cn) { MdiParent = this };
+                                frmAcumuladaPorSucursalBroker.Show();
                                 break;
 
                             case "3.6":
-                                var resultadosP4 = new FiltroAcumuladaPorSucursalRamoBroker(cn) { MdiParent = this };
-                                resultadosP4.Show();
+                                var frmAcumuladaPorSucursalRamoBroker = new FiltroAcumuladaPorSucursalRamoBroker(cn) { MdiParent = this };
+                                frmAcumuladaPorSucursalRamoBroker.Show();
                                 break;
 
                             case "3.7":
-                                var resultadosP5 = new FiltroComparativaPorSucursalRamo(cn) { MdiParent = this };
-                                resultadosP5.Show();
+                                var frmComparativaPorSucursalRamo = new FiltroComparativaPorSucursalRamo(cn) { MdiParent = this };
+                                frmComparativaPorSucursalRamo.Show();
                                 break;
                             case "3.8":
-                                var resultadosP6 = new FiltroComparativaPorSucursalBroker(cn) { MdiParent = this };
-                                resultadosP6.Show();
+                                var frmComparativaPorSucursalBroker = new FiltroComparativaPorSucursalBroker(cn) { MdiParent = this };
+                                frmComparativaPorSucursalBroker.Show();
                                 break;
                             case "3.9":
-                                var resultadosP7 = new FiltroComparativaPorSucursalRamoBroker(cn) { MdiParent = this };
-                                resultadosP7.Show();
+                                var frmComparativaPorSucursalRamoBroker = new FiltroComparativaPorSucursalRamoBroker(cn) { MdiParent = this };
+                                frmComparativaPorSucursalRamoBroker.Show();
                                 break;
                             case "3.10":
-                                var resultadosP10 = new FiltroPorSucursalRamoOperador(cn) { MdiParent = this };
-                                resultadosP10.Show();
+                                var frmPorSucursalRamoOperador = new FiltroPorSucursalRamoOperador(cn) { MdiParent = this };
+                                frmPorSucursalRamoOperador.Show();
                                 break;
                             case "3.11":
-                                var resultadosP11 = new FiltroEmitidaImpagaPorSucursalRamoBroker(cn) { MdiParent = this };
-                                resultadosP11.Show();
+                                var frmEmitidaImpagaPorSucursalRamoBroker = new FiltroEmitidaImpagaPorSucursalRamoBroker(cn) { MdiParent = this };
+                                frmEmitidaImpagaPorSucursalRamoBroker.Show();
                                 break;
                             case "3.12":
-                                var resultadosP13 = new FiltroListadoDeVehiculos(cn) { MdiParent = this };
-                                resultadosP13.Show();
+                                var frmListadoDeVehiculos = new FiltroListadoDeVehiculos(cn) { MdiParent = this };
+                                frmListadoDeVehiculos.Show();
                                 break;
                             case "3.13":
-                                var resultadosP12 = new FiltroProduccionEmitida(cn) { MdiParent = this };
-                                resultadosP12.Show();
+                                var frmProduccionEmitida = new FiltroProduccionEmitida(cn) { MdiParent = this };
+                                frmProduccionEmitida.Show();
                                 break;
                             case "3.14":
-                                var resultadosP14 = new FiltroListadoDeVehiculosPorAnexo(cn) { MdiParent = this };
-                                resultadosP14.Show();
+                                var frmListadoDeVehiculosPorAnexo = new FiltroListadoDeVehiculosPorAnexo(cn) { MdiParent = this };
+                                frmListadoDeVehiculosPorAnexo.Show();
                                 break;
                             case "3.15":
-                                var mFrmPolizaControlWeb2 = new PolizaControl(this, opcion, cn);
-                                mFrmPolizaControlWeb2.ConsultaDePolizasPorItem();
+                                var polizaControlPorItem = new PolizaControl(this, opcion, cn);
+                                polizaControlPorItem.ConsultaDePolizasPorItem();
                                 break;
 
                             case "3.16":
-                                var resultadosP15 = new FiltroEmitidaPagadaPorSucursalRamoBroker(cn) { MdiParent = this };
-                                resultadosP15.Show();
+                                var frmEmitidaPagadaPorSucursalRamoBroker = new FiltroEmitidaPagadaPorSucursalRamoBroker(cn) { MdiParent = this };
+                                frmEmitidaPagadaPorSucursalRamoBroker.Show();
                                 break;
 
                             case "4.1":
@@ -2077,8 +2064,8 @@ namespace MDI_SEGUROS
 
                                         }
 
-                                        frmRetenciones frmRPtRetenciones = new frmRetenciones(SesionWeb.Traer_Filtrado, SesionWeb.Transaccion, tpoMovimiento, Acceso);
-                                        cargar_pantallasReporte(frmRPtRetenciones);
+                                        frmRetenciones frmRptRetenciones = new frmRetenciones(SesionWeb.Traer_Filtrado, SesionWeb.Transaccion, tpoMovimiento, Acceso);
+                                        cargar_pantallasReporte(frmRptRetenciones);
 
                                         break;
 
@@ -2093,8 +2080,8 @@ namespace MDI_SEGUROS
                                     //REporteDinámico
                                     
                                     case "3.7":
-                                        frmReporteDinamicoCXP frmRepDinámicoCXPRet = new frmReporteDinamicoCXP(SesionWeb.Traer_Filtrado);
-                                        cargar_pantallasReporte(frmRepDinámicoCXPRet);
+                                        frmReporteDinamicoCXP frmRepDinamicoCXP = new frmReporteDinamicoCXP(SesionWeb.Traer_Filtrado);
+                                        cargar_pantallasReporte(frmRepDinamicoCXP);
                                         break;
                                 }
                                 break;
@@ -2118,7 +2105,7 @@ namespace MDI_SEGUROS
                                         break;
                                     //reportes
                                     case "3.1":
-                                        cargar_pantallasReporte(new MdlPistasAuditoria.Reportes.Consulta.ListadosPistas(Convert.ToString(this.Acceso.Usuario), cn.TraerFiltrado));
+                                        cargar_pantallasReporte(new MdlPistasAuditoria.Reportes.Consulta.ListadosPistas(this.Acceso.Usuario, cn.TraerFiltrado));
                                         break;
                                 }
                                 break;
@@ -2143,10 +2130,10 @@ namespace MDI_SEGUROS
                                         // module cast to long: entidades here, EMISION in "1.2.2".
                                         // It gets its data access by event subscription, so both
                                         // events are wired before loading.
-                                        AUT_FrmAsignacionNivelUsuario frmAsigana = new AUT_FrmAsignacionNivelUsuario(System.Convert.ToString(this.Acceso.Empresa), System.Convert.ToInt64(this.Acceso.Metodo), (long)modulos.entidades);
-                                        frmAsigana.Transaction += new Common.TransactionHandler(SesionWeb.Transaccion);
-                                        frmAsigana.TraerFiltrado += SesionWeb.Traer_Filtrado;
-                                        cargar_pantallas(e.NewSelections[0], frmAsigana);
+                                        AUT_FrmAsignacionNivelUsuario frmAsignacion = new AUT_FrmAsignacionNivelUsuario(this.Acceso.Empresa, this.Acceso.Metodo, (long)modulos.entidades);
+                                        frmAsignacion.Transaction += SesionWeb.Transaccion;
+                                        frmAsignacion.TraerFiltrado += SesionWeb.Traer_Filtrado;
+                                        cargar_pantallas(e.NewSelections[0], frmAsignacion);
 
                                         break;
 
@@ -2160,10 +2147,10 @@ namespace MDI_SEGUROS
 
                                     case "1.2.2":
                                         
-                                        AUT_FrmAsignacionNivelUsuario frmAsigana2 = new AUT_FrmAsignacionNivelUsuario(System.Convert.ToString(this.Acceso.Empresa), System.Convert.ToInt64(this.Acceso.Metodo), (long)modulos.EMISION);
-                                        frmAsigana2.Transaction += new Common.TransactionHandler(SesionWeb.Transaccion);
-                                        frmAsigana2.TraerFiltrado += SesionWeb.Traer_Filtrado;
-                                        cargar_pantallas(e.NewSelections[0], frmAsigana2);
+                                        AUT_FrmAsignacionNivelUsuario frmAsignacion2 = new AUT_FrmAsignacionNivelUsuario(this.Acceso.Empresa, this.Acceso.Metodo, (long)modulos.EMISION);
+                                        frmAsignacion2.Transaction += SesionWeb.Transaccion;
+                                        frmAsignacion2.TraerFiltrado += SesionWeb.Traer_Filtrado;
+                                        cargar_pantallas(e.NewSelections[0], frmAsignacion2);
                                         break;
 
                                     case "1.2.3":
@@ -2214,7 +2201,7 @@ namespace MDI_SEGUROS
                                     // "1.199999". Every other code under module 21 opens nothing.
                                     case "1.199999":
 
-                                        frmConceptosRetencionV1 frmConceptosv1 = new frmConceptosRetencionV1(System.Convert.ToString(this.Acceso.Empresa), System.Convert.ToInt64(this.Acceso.Metodo), System.Convert.ToString(this.Acceso.Usuario) , SesionWeb.Traer_Filtrado, SesionWeb.Transaccion);
+                                        frmConceptosRetencionV1 frmConceptosv1 = new frmConceptosRetencionV1(this.Acceso.Empresa, this.Acceso.Metodo, this.Acceso.Usuario , SesionWeb.Traer_Filtrado, SesionWeb.Transaccion);
                                         cargar_pantallas(e.NewSelections[0], frmConceptosv1);
                                         break;
                                 }
@@ -2356,8 +2343,8 @@ namespace MDI_SEGUROS
                                         cargar_pantallasReporte(frmFirma);
                                         break;
                                     case "1.6":
-                                        Clientes_V4 frmFirma2 = new Clientes_V4(cn);
-                                        cargar_pantallas(e.NewSelections[0], frmFirma2);
+                                        Clientes_V4 frmClientes = new Clientes_V4(cn);
+                                        cargar_pantallas(e.NewSelections[0], frmClientes);
                                         break;
 
                                 }
@@ -2389,7 +2376,7 @@ namespace MDI_SEGUROS
                 tree_opciones.Enabled = true;
             }
             // Cancel is set again after the try block. If an exception interrupted the block
-            // before line 2192 ran, the node still never becomes the selected one.
+            // before the selection was cleared, the node still never becomes the selected one.
             e.Cancel = true;
         }
     }

@@ -4,8 +4,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using EntityLayer;
-using Cursor = System.Windows.Forms.Cursor;
-using Cursors = System.Windows.Forms.Cursors;
 
 #endregion
 
@@ -26,7 +24,7 @@ namespace MDI_SEGUROS
             txtClave.Focus();
         }
 
-        private void btnCancelar_Click(object sender, EventArgs e)
+        private void btnSalir_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.Cancel;
         }
@@ -46,10 +44,10 @@ namespace MDI_SEGUROS
             var clave = txtClave.Text;
             if (clave == claveOpciones)
             {
-                var cambiaropcion = new CambiarOpciones();
+                var cambiarOpciones = new CambiarOpciones();
                 Visible = false;
-                cambiaropcion.ShowDialog();
-                cambiaropcion.Dispose();
+                cambiarOpciones.ShowDialog();
+                cambiarOpciones.Dispose();
                 Dispose();
             }
             else
@@ -68,7 +66,7 @@ namespace MDI_SEGUROS
         {
             try
             {
-                if (e.KeyValue != Convert.ToChar(13)) return;
+                if (e.KeyCode != Keys.Return) return;
                 if (txtClave.Text.Trim() == "")
                 {
                     MessageBox.Show("La contraseña es requerida", "Atención",
@@ -161,7 +159,7 @@ namespace MDI_SEGUROS
             btnSalir.TabIndex = 3;
             btnSalir.Text = "Salir";
             btnSalir.UseVisualStyleBackColor = true;
-            btnSalir.Click += btnCancelar_Click;
+            btnSalir.Click += btnSalir_Click;
             // 
             // panel2
             // 

@@ -1,7 +1,6 @@
 #region
 
 using System;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -36,26 +35,16 @@ namespace MDI_SEGUROS
             InitializeComponent();
         }
 
-        public frmEmpresa(DataSet dsEmpresa, string contraseña, VELRIVO.Service secionWeb, string usuario)
+        public frmEmpresa(DataSet dsEmpresa, string contraseña, VELRIVO.Service sesionWeb, string usuario)
         {
             InitializeComponent();
 
             _usuario = usuario;
 
-            _sesionWeb = secionWeb;
+            _sesionWeb = sesionWeb;
 
             Inicializar(dsEmpresa);
             _contraseña = contraseña;
-            
-            bool permitesaltarversion;
-            try
-            {
-                permitesaltarversion = bool.Parse(ConfigurationManager.AppSettings["PermiteSaltarVersion"]);
-            }
-            catch (Exception)
-            {
-                permitesaltarversion = false;
-            }
         }
 
         public string SeguriUsuario { get; private set; }

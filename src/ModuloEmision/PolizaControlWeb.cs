@@ -23,11 +23,17 @@ namespace MDI_SEGUROS.ModuloEmision
         public PolizaControlWeb(Service srv, Form mdiParent, string opcionMenu, Common.ConnectionInformation connectionInformation) : base(mdiParent, opcionMenu, connectionInformation)
         {
             _sesionWeb = srv;
+            // The save handlers are subscribed once, here, so however many actions run on this
+            // control, one save reaches the service once.
+            GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
+            GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
         }
 
         public PolizaControlWeb(Service srv, Form mdiParent, string opcionMenu, Common.ConnectionInformation connectionInformation, int idModulo) : base(mdiParent, opcionMenu, connectionInformation, idModulo)
         {
             _sesionWeb = srv;
+            GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
+            GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
         }
 
         public void CrearPoliza(int ramo)
@@ -41,12 +47,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                // Handlers are removed before they are added, so a later action on the same control
-                // does not subscribe them twice and one save reaches the service once.
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearPoliza(ramo);
             }
             catch (Exception ex)
@@ -66,10 +66,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexo(tipoDocumento);
 
             }
@@ -92,10 +88,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
 
                 base.MantenimientoAnexoAplicaciones(ConnectionInformation);
             }
@@ -115,10 +107,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexoLiqFlotante();
 
             }
@@ -140,10 +128,6 @@ namespace MDI_SEGUROS.ModuloEmision
                 // This action is the only one that passes MANTEMIMIENTO_TEMPORALES on to
                 // ActualizarDatosDeAnexo; the rest pass CREAR_POLIZA.
                 _operacion = Operacion.MANTEMIMIENTO_TEMPORALES;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CrearAnexoRenovacionAnterior();
 
             }
@@ -163,10 +147,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.CopiarPoliza();
 
             }
@@ -186,10 +166,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.MantenimientoDeTemporales();
 
             }
@@ -209,10 +185,6 @@ namespace MDI_SEGUROS.ModuloEmision
             try
             {
                 _operacion = Operacion.CREAR_POLIZA;
-                GuardarPolizaFinal -= PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal -= PolizaControlWeb_GuardarPolizaTemporal;
-                GuardarPolizaFinal += PolizaControlWeb_GuardarPolizaFinal;
-                GuardarPolizaTemporal += PolizaControlWeb_GuardarPolizaTemporal;
                 base.MantenimientoDeTemporalesPorAprobar();
 
 
